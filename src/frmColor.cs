@@ -29,6 +29,15 @@ namespace TakeColor
         private static extern IntPtr GetDC(IntPtr hwnd);
 
         /// <summary>
+        /// 释放GetDC取得的设备上下文
+        /// </summary>
+        /// <param name="hwnd">取得该DC时的窗口句柄</param>
+        /// <param name="hdc">要释放的DC句柄</param>
+        /// <returns>释放成功时返回1</returns>
+        [DllImport("user32.dll", EntryPoint = "ReleaseDC")]
+        private static extern int ReleaseDC(IntPtr hwnd, IntPtr hdc);
+
+        /// <summary>
         /// 获取指定上下文中指定坐标点的颜色
         /// </summary>
         /// <param name="hdc">指向指定上下文的DC句柄</param>
@@ -79,6 +88,7 @@ namespace TakeColor
                 Point point = new Point(Control.MousePosition.X, Control.MousePosition.Y);
                 IntPtr dc = GetDC(new IntPtr(0));//获取屏幕的设备DC
                 int res = GetPixel(dc, point);//获取当前坐标的颜色值
+                ReleaseDC(new IntPtr(0), dc);//释放屏幕的设备DC
                 // GetPixel returns a COLORREF laid out as 0x00BBGGRR, with red in the low byte.
                 // For example, 0x00336699 gives r=0x99=153, g=0x66=102 and b=0x33=51.
                 int r = (res & 0x000000FF);//从颜色值中提取红色色深

@@ -1,18 +1,22 @@
-/* Stand-in for Windows' GetDC (user32.dll) and GetPixel (gdi32.dll), the two calls frmColor
-   makes to read a pixel of the screen: here they read the X screen through Xlib. */
+/* Stand-in for Windows' GetDC and ReleaseDC (user32.dll) and GetPixel (gdi32.dll), the calls
+   frmColor makes to read a pixel of the screen: here they read the X screen through Xlib. */
 #include <X11/Xlib.h>
 #include <X11/Xutil.h>
 
 typedef struct { int x, y; } POINT;
 
-static Display *display;
-
-/* The screen's "device context" is the X display; frmColor asks only for the whole screen. */
+/* The screen's "device context" is a connection to the X display; frmColor asks only for the
+   whole screen. */
 void *GetDC(void *hwnd)
 {
-    if (!display)
-        display = XOpenDisplay(NULL);
-    return display;
+    return XOpenDisplay(NULL);
+}
+
+/* Closes the connection that GetDC opened; 1 means released, as with ReleaseDC. */
+int ReleaseDC(void *hwnd, void *hdc)
+{
+    XCloseDisplay(hdc);
+    return 1;
 }
 
 /* The colour at a point of the screen, as a COLORREF: 0x00BBGGRR. */

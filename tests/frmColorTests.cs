@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -80,8 +81,11 @@ namespace TakeColor.Tests
         public void PickShowsTheColourUnderThePointer()
         {
             PictureBox picker = Get<PictureBox>("pictureBox_get");
+            int open = Directory.GetFiles("/proc/self/fd").Length;
             Raise(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Raise(picker, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, -400, -300, 0));
+            // The screen DC (under the stand-in, a connection to the X display) is released.
+            Assert.AreEqual(open, Directory.GetFiles("/proc/self/fd").Length);
             Assert.AreEqual("51,102,153", Get<TextBox>("textBox_RGB").Text);
             Assert.AreEqual("10053171", Get<TextBox>("textBox_10jz").Text);
             Assert.AreEqual("336699", Get<TextBox>("textBox_16jz").Text);
