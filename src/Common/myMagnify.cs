@@ -78,6 +78,10 @@ namespace TakeColor.Common
         //尺寸设置
         private void refreshSize()
         {
+            // btMag is not disposed: getMag hands it to callers, who may still show it.
+            gpOrgin.Dispose();
+            gpMag.Dispose();
+            btOrgin.Dispose();
             btOrgin = new Bitmap(mySize.Width / mul, mySize.Height / mul);
             btMag = new Bitmap(mySize.Width, mySize.Height);
             gpOrgin = Graphics.FromImage(btOrgin);
@@ -90,6 +94,8 @@ namespace TakeColor.Common
         {
             // Only the source bitmap is rebuilt here, because the output size does not depend on
             // mul.
+            gpOrgin.Dispose();
+            btOrgin.Dispose();
             btOrgin = new Bitmap(mySize.Width / mul, mySize.Height / mul);
             gpOrgin = Graphics.FromImage(btOrgin);
         }
