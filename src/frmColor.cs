@@ -145,10 +145,9 @@ namespace TakeColor
 
         private void cb_magnifying_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = cb_magnifying.Checked;
             // The timer runs whenever the box is checked, not only while the picker is held.
-            timer_magnifying.Enabled = flag;
-            if (!flag)
+            timer_magnifying.Enabled = cb_magnifying.Checked;
+            if (!cb_magnifying.Checked)
             {
                 // Clearing the image stops the last magnified frame from staying on screen.
                 pictureBox_magnifying.Image = null;
