@@ -85,9 +85,8 @@ namespace TakeColor
                 // instead, because GetPixel on the screen DC expects screen coordinates. MouseUp
                 // still reaches this control after release elsewhere because the control that took
                 // the MouseDown captures the mouse.
-                Point point = new Point(Control.MousePosition.X, Control.MousePosition.Y);
                 IntPtr dc = GetDC(IntPtr.Zero);//获取屏幕的设备DC
-                int res = GetPixel(dc, point);//获取当前坐标的颜色值
+                int res = GetPixel(dc, Control.MousePosition);//获取当前坐标的颜色值
                 ReleaseDC(IntPtr.Zero, dc);//释放屏幕的设备DC
                 // GetPixel returns a COLORREF laid out as 0x00BBGGRR, with red in the low byte.
                 // For example, 0x00336699 gives r=0x99=153, g=0x66=102 and b=0x33=51.
